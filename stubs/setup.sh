@@ -18,3 +18,18 @@ if ! pgrep -x Xvfb >/dev/null; then
   setsid Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 < /dev/null &
   for _ in $(seq 50); do [[ -e /tmp/.X11-unix/X99 ]] && break; sleep 0.2; done
 fi
+
+# MariaDB stands in for the Progress OpenEdge server: port 20000, databases jalnenix and pub, user modrpt.
+odbcinst -q -d -n "Progress OpenEdge 10.2A driver" >/dev/null 2>&1 || odbcinst -i -d -f stubs/odbcinst.ini >/dev/null
+printf '[mysqld]\nport = 20000\n' > /etc/mysql/mariadb.conf.d/90-jkbs.cnf
+if [[ "$(mariadb -NBe 'SELECT @@port' 2>/dev/null)" != 20000 ]]; then
+  service mariadb restart >/dev/null
+fi
+mariadb <<'SQL'
+CREATE DATABASE IF NOT EXISTS jalnenix;
+CREATE DATABASE IF NOT EXISTS pub;
+CREATE USER IF NOT EXISTS 'modrpt'@'localhost' IDENTIFIED BY 'DB_PASSWORD_PLACEHOLDER';
+GRANT ALL ON jalnenix.* TO 'modrpt'@'localhost';
+GRANT ALL ON pub.* TO 'modrpt'@'localhost';
+SQL
+[[ -n "$(mariadb -NBe "SHOW TABLES IN pub LIKE 'modParameter'")" ]] || mariadb pub < db/modParameter.sql
