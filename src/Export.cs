@@ -22,7 +22,7 @@ namespace JKBS
                 {
                     ws.Cells[(char)j++ + i.ToString()].Value = s;
                 }
-                ws.Cells["A1:" + (char)j + i++].Style.Font.Bold = true; //kolan adlarına bold
+                ws.Cells["A1:" + (char)(j - 1) + i++].Style.Font.Bold = true; //kolan adlarına bold
 
                 foreach (var tcv in data.Values)
                 {
