@@ -267,6 +267,8 @@ namespace JKBS
             this.txtTesisKodu.Name = "txtTesisKodu";
             this.txtTesisKodu.Size = new System.Drawing.Size(100, 20);
             this.txtTesisKodu.TabIndex = 34;
+            this.txtTesisKodu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.obj_KeyPress);
+            this.txtTesisKodu.Leave += new System.EventHandler(this.obj_Leave);
             // 
             // label1
             // 
@@ -284,6 +286,8 @@ namespace JKBS
             this.txtTC.Name = "txtTC";
             this.txtTC.Size = new System.Drawing.Size(100, 20);
             this.txtTC.TabIndex = 33;
+            this.txtTC.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.obj_KeyPress);
+            this.txtTC.Leave += new System.EventHandler(this.obj_Leave);
             // 
             // UserInfo
             // 

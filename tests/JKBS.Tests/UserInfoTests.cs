@@ -36,6 +36,11 @@ namespace JKBS.Tests
             Assert.False(form.Controls["txtPSirket"].Visible);
             Assert.False(form.Controls["rbGiris"].Visible);
 
+            form.Controls["txtTC"].Text = "12a";
+            form.Controls["txtTC"].Focus();
+            form.Controls["txtSifre"].Focus();
+            Assert.Equal("", form.Controls["txtTC"].Text);
+
             form.Controls["txtTesisAdi"].Text = "Deniz Otel";
             form.Controls["txtTC"].Text = "12345678901";
             form.Controls["txtTesisKodu"].Text = "4455";
