@@ -13,7 +13,7 @@ namespace JKBS.Tests
             ModDb.Myport = "";
         }
 
-        internal static void Sil(int id)
+        private static void Sil(int id)
         {
             using (var cmd = new OdbcCommand("DELETE FROM pub.modParameter WHERE modParameterID=" + id, ModDb.OpenWrite()))
                 cmd.ExecuteNonQuery();
