@@ -112,9 +112,12 @@ namespace JKBS.Tests
 
             Assert.True(_client.PersonelKimlikNoGuncelle(KullaniciTC, TssKod, Sifre, new PersonelKimlikNoGuncelleTalep
             {
-                KIMLIKNO = 10000000078, GOREVI = "Muhasebe", PERSONELTUR = kayit.PERSONELTUR, GRSTRH = kayit.GRSTRH
+                KIMLIKNO = 10000000078, GOREVI = "Muhasebe", PERSONELTUR = snfEnumPrsTurleri.MDD6_AILEUYE, GRSTRH = kayit.GRSTRH
             }).Basarili);
-            Assert.Equal("Muhasebe", _client.PersonelKimlikNoListele(KullaniciTC, TssKod, Sifre).mItems.Single().GOREVI);
+            kayit = _client.PersonelKimlikNoListele(KullaniciTC, TssKod, Sifre).mItems.Single();
+            Assert.Equal("Muhasebe", kayit.GOREVI);
+            Assert.Equal(snfEnumPrsTurleri.MDD6_AILEUYE, kayit.PERSONELTUR);
+            Assert.NotEqual(snfEnumPrsTurleri.MDD2_AILEUYE, kayit.PERSONELTUR);
 
             Assert.True(_client.PersonelKimlikNoCikis(KullaniciTC, TssKod, Sifre, new PersonelKimlikNoCikisTalep
             {

@@ -556,7 +556,7 @@ namespace JKBS.jkbs {
         MDD6_ISBASDEVEDENPER = 5204,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        MDD6_AILEUYE = 5105,
+        MDD6_AILEUYE = 5205,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         MDD7_TRMARACI = 5301,
