@@ -14,22 +14,24 @@ namespace JKBS
             using (var excel = new ExcelPackage(new System.IO.FileInfo(filePath)))
             {
                 var wb = excel.Workbook;
+                if (wb.Worksheets[data.SheetName] != null)
+                    wb.Worksheets.Delete(data.SheetName); //aynı adlı sayfa yeniden yazılır
                 var ws = wb.Worksheets.Add(data.SheetName);
                 int i = 1;
-                int j = 65;
+                int j = 1;
 
                 foreach (string s in data.ColumnNames)
                 {
-                    ws.Cells[(char)j++ + i.ToString()].Value = s;
+                    ws.Cells[i, j++].Value = s;
                 }
-                ws.Cells["A1:" + (char)(j - 1) + i++].Style.Font.Bold = true; //kolan adlarına bold
+                ws.Cells[1, 1, i++, j - 1].Style.Font.Bold = true; //kolan adlarına bold
 
                 foreach (var tcv in data.Values)
                 {
-                    j = 65;
+                    j = 1;
                     foreach (var val in tcv)
                     {
-                        ws.Cells[(char)j++ + i.ToString()].Value = val;
+                        ws.Cells[i, j++].Value = val;
                     }
 
                     i++;

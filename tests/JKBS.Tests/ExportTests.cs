@@ -58,6 +58,28 @@ namespace JKBS.Tests
         }
 
         [Fact]
+        public void ExportToExcel_PastColumnZ_AndAgainToTheSameFile()
+        {
+            var path = TempFile(".xlsx");
+            foreach (var deger in new[] { "ilk", "son" })
+                Run(() => Export.ExportToExcel(path, new Export.Data
+                {
+                    SheetName = "Misafirler",
+                    ColumnNames = Enumerable.Range(1, 30).Select(k => "K" + k).ToList(),
+                    Values = new List<List<string>> { Enumerable.Range(1, 30).Select(k => deger + k).ToList() }
+                }));
+
+            using (var excel = new ExcelPackage(new FileInfo(path)))
+            {
+                var ws = Assert.Single(excel.Workbook.Worksheets);
+                Assert.Equal("A1:AD2", ws.Dimension.Address);
+                Assert.Equal("K27", ws.Cells["AA1"].Text);
+                Assert.True(ws.Cells["AD1"].Style.Font.Bold);
+                Assert.Equal("son30", ws.Cells["AD2"].Text);
+            }
+        }
+
+        [Fact]
         public void ExportToPdf_WritesA4Pages_LongHtmlGetsASecondPage()
         {
             var path = TempFile(".pdf");
