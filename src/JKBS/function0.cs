@@ -13,7 +13,7 @@ namespace JKBS
 
         public static void Log(string message, string fileSuffix = "")
         {
-            DateTime now = DateTime.UtcNow.Date;
+            DateTime now = DateTime.Now.Date;
             try
             {
                 File.AppendAllText(MyPath + "log" + fileSuffix + now.ToString("ddMMyyyy") + ".txt", DateTime.Now.ToString("HH:mm") + " # " + message + Environment.NewLine);

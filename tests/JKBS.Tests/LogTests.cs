@@ -46,7 +46,7 @@ namespace JKBS.Tests
             Assert.DoesNotContain("son çalışma", onceki);
 
             var dt = (DateTimePicker)form.Controls["dt"];
-            dt.Value = DateTime.UtcNow.Date;
+            dt.Value = DateTime.Now.Date;
             Assert.True(((RadioButton)form.Controls["rLogDate"]).Checked);
             Assert.Contains("önceki çalışma", form.Controls["txtLog"].Text);
             Assert.Contains("son çalışma", form.Controls["txtLog"].Text);
