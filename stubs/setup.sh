@@ -15,6 +15,8 @@ if ((${#need[@]})); then
 fi
 
 if ! pgrep -f "Xvfb :99" >/dev/null; then
+  # a lock or socket left from an earlier boot would stop Xvfb or end the wait below too soon
+  rm -f /tmp/.X99-lock /tmp/.X11-unix/X99
   setsid Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 < /dev/null &
   for _ in $(seq 50); do [[ -e /tmp/.X11-unix/X99 ]] && break; sleep 0.2; done
 fi
