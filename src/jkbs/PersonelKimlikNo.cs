@@ -7,208 +7,6 @@ namespace JKBS.jkbs {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="MusteriYabanciGuncelleTalep", Namespace="http://schemas.datacontract.org/2004/07/KBS_Tesis_Servis")]
-    [System.SerializableAttribute()]
-    public partial class MusteriYabanciGuncelleTalep : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string BELGENOField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime GRSTRHField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private bool ILERITARIHLIField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private snfEnumKonaklayanKullanimSekli KULLANIMSEKLIField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string ODANOField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string PLKNOField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string TELNOField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string BELGENO {
-            get {
-                return this.BELGENOField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.BELGENOField, value) != true)) {
-                    this.BELGENOField = value;
-                    this.RaisePropertyChanged("BELGENO");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime GRSTRH {
-            get {
-                return this.GRSTRHField;
-            }
-            set {
-                if ((this.GRSTRHField.Equals(value) != true)) {
-                    this.GRSTRHField = value;
-                    this.RaisePropertyChanged("GRSTRH");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool ILERITARIHLI {
-            get {
-                return this.ILERITARIHLIField;
-            }
-            set {
-                if ((this.ILERITARIHLIField.Equals(value) != true)) {
-                    this.ILERITARIHLIField = value;
-                    this.RaisePropertyChanged("ILERITARIHLI");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public snfEnumKonaklayanKullanimSekli KULLANIMSEKLI {
-            get {
-                return this.KULLANIMSEKLIField;
-            }
-            set {
-                if ((this.KULLANIMSEKLIField.Equals(value) != true)) {
-                    this.KULLANIMSEKLIField = value;
-                    this.RaisePropertyChanged("KULLANIMSEKLI");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ODANO {
-            get {
-                return this.ODANOField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ODANOField, value) != true)) {
-                    this.ODANOField = value;
-                    this.RaisePropertyChanged("ODANO");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string PLKNO {
-            get {
-                return this.PLKNOField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.PLKNOField, value) != true)) {
-                    this.PLKNOField = value;
-                    this.RaisePropertyChanged("PLKNO");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string TELNO {
-            get {
-                return this.TELNOField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.TELNOField, value) != true)) {
-                    this.TELNOField = value;
-                    this.RaisePropertyChanged("TELNO");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="MusteriYabanciListe", Namespace="http://schemas.datacontract.org/2004/07/KBS_Tesis_Servis")]
-    [System.SerializableAttribute()]
-    public partial class MusteriYabanciListe : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private MusteriYabanciGirisSonuc[] mItemsField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Sonuc sonucField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public MusteriYabanciGirisSonuc[] mItems {
-            get {
-                return this.mItemsField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.mItemsField, value) != true)) {
-                    this.mItemsField = value;
-                    this.RaisePropertyChanged("mItems");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public Sonuc sonuc {
-            get {
-                return this.sonucField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.sonucField, value) != true)) {
-                    this.sonucField = value;
-                    this.RaisePropertyChanged("sonuc");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="PersonelKimlikNoGirisTalep", Namespace="http://schemas.datacontract.org/2004/07/KBS_Tesis_Servis")]
     [System.SerializableAttribute()]
     public partial class PersonelKimlikNoGirisTalep : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
@@ -1093,6 +891,67 @@ namespace JKBS.jkbs {
                 if ((object.ReferenceEquals(this.TELEFONField, value) != true)) {
                     this.TELEFONField = value;
                     this.RaisePropertyChanged("TELEFON");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PersonelKimlikNoListe", Namespace="http://schemas.datacontract.org/2004/07/KBS_Tesis_Servis")]
+    [System.SerializableAttribute()]
+    public class PersonelKimlikNoListe : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private JKBS.jkbs.PersonelKimlikNoGirisSonuc[] mItemsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private JKBS.jkbs.Sonuc sonucField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public JKBS.jkbs.PersonelKimlikNoGirisSonuc[] mItems {
+            get {
+                return this.mItemsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.mItemsField, value) != true)) {
+                    this.mItemsField = value;
+                    this.RaisePropertyChanged("mItems");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public JKBS.jkbs.Sonuc sonuc {
+            get {
+                return this.sonucField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.sonucField, value) != true)) {
+                    this.sonucField = value;
+                    this.RaisePropertyChanged("sonuc");
                 }
             }
         }
