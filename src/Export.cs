@@ -9,9 +9,7 @@ namespace JKBS
     {
         public static void ExportToExcel(string path, Data data)
         {
-            var filePath = path;
-
-            using (var excel = new ExcelPackage(new System.IO.FileInfo(filePath)))
+            using (var excel = new ExcelPackage(new System.IO.FileInfo(path)))
             {
                 var wb = excel.Workbook;
                 if (wb.Worksheets[data.SheetName] != null)
@@ -42,7 +40,7 @@ namespace JKBS
                 excel.Save();
             }
 
-            Process.Start(filePath);
+            Process.Start(path);
         }
 
         public static void ExportToPdf(string path, string html)
