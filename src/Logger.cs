@@ -27,10 +27,10 @@ namespace JKBS
             try
             {
                 string latest = MyPath + "log" + fileSuffix + "Latest.txt";
-                string latest2 = MyPath + "log" + fileSuffix + "Latest_.txt";
+                string previous = MyPath + "log" + fileSuffix + "Latest_.txt";
                 if (File.Exists(latest))
                 {
-                    File.Copy(latest, latest2, true);
+                    File.Copy(latest, previous, true);
                 }
                 File.Delete(latest);
             }
@@ -58,8 +58,8 @@ namespace JKBS
                 }
 
                 ServicePointManager.Expect100Continue = false;
-                var version = FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.GetExecutingAssembly().Location).ProductVersion;
-                var wc2 = new WebClient();
+                var version = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).ProductVersion;
+                var ipClient = new WebClient();
                 var data = new NameValueCollection();
                 data["lastValue"] = lastCinDate.ToString("yyyy-MM-dd HH:mm:ss");
                 data["xmlName"] = "JKBS";
@@ -69,7 +69,7 @@ namespace JKBS
                 data["kbsUser"] = kbsUsername;
                 data["message"] = Msg;
                 data["version"] = version;
-                data["ip"] = wc2.DownloadString("http://ipinfo.example/ip");
+                data["ip"] = ipClient.DownloadString("http://ipinfo.example/ip");
 
                 var url = "http://reportlog.example/api/log";
                 var serviceUri = new Uri(url);
